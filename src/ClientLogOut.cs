@@ -4,7 +4,7 @@ using System.Web;
 
 namespace QMProject.Models
 {
-    public class ClientLogOut: IClientLogedOut
+    public class ClientLogOut: IClientLogedOut, IClientLogedIn
     {
         public void save(user usr)
         {

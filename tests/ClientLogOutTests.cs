@@ -37,5 +37,16 @@ namespace QMProject.Tests
             Assert.Empty(client.search(new medicine { brand_name = "Brufen" }, null));
             Assert.Empty(client.search(new medicine { brand_name = "" }, null));
         }
+
+        [Fact]
+        public void LoggedInClientSavesAndSearches()
+        {
+            IClientLogedIn loggedIn = client;
+            var med = AddStock();
+
+            loggedIn.save(new user { user_name = "ali" });
+            Assert.False(client.checkUserName(new user { user_name = "ali" }));
+            Assert.Equal(2, loggedIn.search(med, null).Count);
+        }
     }
 }
